@@ -38,10 +38,7 @@ public class script : MonoBehaviour {
 	/// </summary>
 	public void play(){
 		GetComponent<AudioSource> ().Play ();
-		
-		{
-			AdsManager.Instance.ShowInterstitial ();	
-		}
+		AdsManager.Instance.ShowInterstitial ();	
 	}
 	public void option() {
 		GetComponent<AudioSource>().Play();
